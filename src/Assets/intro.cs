@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class intro : MonoBehaviour {
+
+	public intro(){}
+
+	public void jugar(string LevelName)
+	{
+		Application.LoadLevel ("Nivel1");
+	}
+
+	public void salir()
+	{
+		Application.Quit ();
+	}
+
+}

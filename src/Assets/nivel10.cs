@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class nivel10 : MonoBehaviour {
+
+	public nivel10(){}
+
+	public void jugar(string LevelName)
+	{
+		Application.LoadLevel ("Nivel10");
+	}
+
+	public void salir()
+	{
+		Application.Quit ();
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class nivel11 : MonoBehaviour {
+
+	public nivel11(){}
+
+	public void jugar(string LevelName)
+	{
+		Application.LoadLevel ("Nivel11");
+	}
+
+	public void salir()
+	{
+		Application.Quit ();
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Level13Menu : MonoBehaviour {
+
+	public Level13Menu(){}
+
+	public void jugar(string LevelName)
+	{
+		Application.LoadLevel ("Nivel13");
+	}
+
+	public void salir()
+	{
+		Application.Quit ();
+	}
+}

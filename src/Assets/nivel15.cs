@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Level12SceneMenu : MonoBehaviour {
+
+	public Level12SceneMenu(){}
+
+	public void jugar(string LevelName)
+	{
+		Application.LoadLevel ("Nivel12");
+	}
+
+	public void salir()
+	{
+		Application.Quit ();
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class nivel18 : MonoBehaviour {
+
+	public nivel18(){}
+
+	public void jugar(string LevelName)
+	{
+		Application.LoadLevel ("Nivel18");
+	}
+
+	public void salir()
+	{
+		Application.Quit ();
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Level19Menu : MonoBehaviour {
+
+
+	public Level19Menu(){}
+
+	public void jugar(string LevelName)
+	{
+		Application.LoadLevel ("Nivel19");
+	}
+
+	public void salir()
+	{
+		Application.Quit ();
+	}
+}

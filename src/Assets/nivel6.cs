@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class nivel6 : MonoBehaviour {
+
+	public nivel6(){}
+
+	public void jugar(string LevelName)
+	{
+		Application.LoadLevel ("Nivel5");
+	}
+
+	public void salir()
+	{
+		Application.Quit ();
+	}
+
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class nivel7 : MonoBehaviour {
+
+	public nivel7(){}
+
+	public void jugar(string LevelName)
+	{
+		Application.LoadLevel ("Nivel7");
+	}
+
+	public void salir()
+	{
+		Application.Quit ();
+	}
+}

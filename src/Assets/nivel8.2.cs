@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Level8Menu : MonoBehaviour {
+
+	public Level8Menu(){}
+
+	public void jugar(string LevelName)
+	{
+		Application.LoadLevel ("Nivel8");
+	}
+
+	public void salir()
+	{
+		Application.Quit ();
+	}
+}
