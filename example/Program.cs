@@ -51,10 +51,14 @@ static class Program
 				Console.WriteLine(field.Key + ": " + field.Value);
 		}
 		shown = now;
-		if (Application.RequestedLevel != null)
+		if (Application.RequestedLevel != null) {
 			Console.WriteLine("LoadLevel: " + Application.RequestedLevel);
-		else if (Application.QuitRequested)
+			return false;
+		}
+		if (Application.QuitRequested) {
 			Console.WriteLine("Quit");
-		return Application.RequestedLevel == null && !Application.QuitRequested;
+			return false;
+		}
+		return true;
 	}
 }
