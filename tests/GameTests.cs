@@ -108,7 +108,7 @@ public class GameTests
 	[InlineData("nivel17", "Nivel17")]
 	[InlineData("nivel18", "Nivel18")]
 	[InlineData("nivel4", "Nivel4")]
-	[InlineData("nivel6", "Nivel5")]
+	[InlineData("nivel6", "Nivel5")] // the only way into chapter Nivel5; Nivel6 has nivel66 and Level6Selector
 	[InlineData("nivel66", "Nivel6")]
 	[InlineData("nivel7", "Nivel7")]
 	[InlineData("nivel77", "Nivel7")]
