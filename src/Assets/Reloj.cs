@@ -24,7 +24,7 @@ public class Reloj : MonoBehaviour
             Hora++;
         }
 
-        Segundo += 1 * Time.deltaTime;
+        Segundo += Time.deltaTime;
         UIHora.text = Hora.ToString ("00") + ":" + Minuto.ToString ("00") + ":" + Segundo.ToString ("00");
     }
 

@@ -12,10 +12,10 @@ public class cambioS : MonoBehaviour {
 	// Update is called once per frame
 	public void Update () {
 		if (Input.GetButtonDown ("Fire1")) {
-			imagenUI.sprite = Resources.Load<Sprite>("9s") as Sprite;
+			imagenUI.sprite = Resources.Load<Sprite>("9s");
 		}
 		if (Input.GetButtonDown ("Fire2")) {
-			imagenUI.sprite = Resources.Load<Sprite>("10s") as Sprite;
+			imagenUI.sprite = Resources.Load<Sprite>("10s");
 		}
 	}
 }

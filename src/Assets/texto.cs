@@ -15,19 +15,19 @@ public class texto : MonoBehaviour {
 	void Update () {
 		if (Input.GetKeyDown (KeyCode.A)) {
 			Texto.GetComponent<Text> ().text = "¿como estas?";
-			imagenUI.sprite = Resources.Load<Sprite>("1") as Sprite;
+			imagenUI.sprite = Resources.Load<Sprite>("1");
 		}
 		if (Input.GetKeyUp (KeyCode.A)) {
-			imagenUI.sprite = Resources.Load<Sprite>("amy") as Sprite;
+			imagenUI.sprite = Resources.Load<Sprite>("amy");
 			Texto.GetComponent<Text> ().text = "¿como?";
 		}
 
 		if (Input.GetKeyDown (KeyCode.S)) {
 			Texto.GetComponent<Text> ().text = "¿estas?";
-			imagenUI.sprite = Resources.Load<Sprite>("2") as Sprite;
+			imagenUI.sprite = Resources.Load<Sprite>("2");
 		}
 		if (Input.GetKeyUp (KeyCode.S)) {
-			imagenUI.sprite = Resources.Load<Sprite>("amy") as Sprite;
+			imagenUI.sprite = Resources.Load<Sprite>("amy");
 			Texto.GetComponent<Text> ().text = "¿como?";
 		}
 	}
