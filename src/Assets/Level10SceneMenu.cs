@@ -3,8 +3,6 @@ using UnityEngine.UI;
 
 public class Level10SceneMenu : MonoBehaviour {
 
-	public Level10SceneMenu(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel10");

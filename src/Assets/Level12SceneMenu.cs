@@ -3,8 +3,6 @@ using UnityEngine.UI;
 
 public class Level12SceneMenu : MonoBehaviour {
 
-	public Level12SceneMenu(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel12");

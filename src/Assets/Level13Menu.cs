@@ -3,8 +3,6 @@ using UnityEngine.UI;
 
 public class Level13Menu : MonoBehaviour {
 
-	public Level13Menu(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel13");

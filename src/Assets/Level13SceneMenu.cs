@@ -3,8 +3,6 @@ using UnityEngine.UI;
 
 public class Level13SceneMenu : MonoBehaviour {
 
-	public Level13SceneMenu(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel13");

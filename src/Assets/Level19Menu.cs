@@ -4,8 +4,6 @@ using UnityEngine.UI;
 public class Level19Menu : MonoBehaviour {
 
 
-	public Level19Menu(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel19");

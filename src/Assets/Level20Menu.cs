@@ -3,8 +3,6 @@ using UnityEngine.UI;
 
 public class Level20Menu : MonoBehaviour {
 
-	public Level20Menu(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel20");

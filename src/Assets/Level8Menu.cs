@@ -3,8 +3,6 @@ using UnityEngine.UI;
 
 public class Level8Menu : MonoBehaviour {
 
-	public Level8Menu(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel8");

@@ -2,8 +2,6 @@ using UnityEngine;
 
 public class intro : MonoBehaviour {
 
-	public intro(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel1");

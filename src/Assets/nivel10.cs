@@ -3,8 +3,6 @@ using UnityEngine.UI;
 
 public class nivel10 : MonoBehaviour {
 
-	public nivel10(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel10");

@@ -3,8 +3,6 @@ using UnityEngine.UI;
 
 public class nivel11 : MonoBehaviour {
 
-	public nivel11(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel11");

@@ -3,8 +3,6 @@ using UnityEngine.UI;
 
 public class nivel18 : MonoBehaviour {
 
-	public nivel18(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel18");

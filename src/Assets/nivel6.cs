@@ -3,8 +3,6 @@ using UnityEngine.UI;
 
 public class nivel6 : MonoBehaviour {
 
-	public nivel6(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel5");

@@ -3,8 +3,6 @@ using UnityEngine.UI;
 
 public class nivel7 : MonoBehaviour {
 
-	public nivel7(){}
-
 	public void jugar(string LevelName)
 	{
 		Application.LoadLevel ("Nivel7");
