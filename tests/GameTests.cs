@@ -5,7 +5,7 @@ using Xunit;
 // The game's scripts share the stand-in engine's static state: one test at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// Each job of the game (shared/PLAN.md), through the real script on a game object wired as the example wires it.
+// Each part of the game, through the real script on a game object wired as the example wires it.
 public class GameTests
 {
 	public GameTests()
