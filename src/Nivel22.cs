@@ -567,7 +567,7 @@ public class Nivel22 : MonoBehaviour
         {
             BText1.text = "Te Amo Sophia.";
 
-            SText1.text = "Sophia";
+            SText1.text = "";
             BText2.text = "";
             SText2.text = "";
         }

@@ -139,7 +139,7 @@ public class Nivel12 : MonoBehaviour {
 		else if(DialogueStep==20){
 			this.BText1.text = "¿Mi tipo de chica?... Dejame ver...                                                                                                                             " +
 				"Ella tiene que ser...";
-			this.SText1.text="Alice";
+			this.SText1.text="";
 			this.BText2.text="";
 			this.SText2.text="";
 		}
