@@ -15,8 +15,9 @@ public class Reloj : MonoBehaviour
     }
     public void Contar ()
     {
+        Segundo += Time.deltaTime;
         if (Segundo >= 60) {
-            Segundo = 0;
+            Segundo -= 60;
             Minuto++;
         }
         if (Minuto == 60) {
@@ -24,8 +25,7 @@ public class Reloj : MonoBehaviour
             Hora++;
         }
 
-        Segundo += Time.deltaTime;
-        UIHora.text = Hora.ToString ("00") + ":" + Minuto.ToString ("00") + ":" + Segundo.ToString ("00");
+        UIHora.text = Hora.ToString ("00") + ":" + Minuto.ToString ("00") + ":" + ((int)Segundo).ToString ("00");
     }
 
 }
